@@ -19,7 +19,7 @@ namespace ScanTools
 
         private void okButton_Click(object sender, RoutedEventArgs e)
         {
-            string txt = firmwareUrl.Text.Trim();
+            string txt = firmwareUrlText.Text.Trim();
             // Only 1 to 255 characters after trimming qualify; anything else leaves the dialog
             // open.
             if (txt.Length < 256 && txt.Length > 0)
